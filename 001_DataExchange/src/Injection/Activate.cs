@@ -1,0 +1,15 @@
+using System;
+
+namespace DataExchange.Injection
+{
+	class Activate<T>
+	{
+		public Activate(T c)
+		{
+			Type t = new TypeOf<T>().Type;
+			// The configured type needs a public constructor taking one T, or CreateInstance
+			// throws.
+			Activator.CreateInstance(t, new object[] { c });
+		}
+	}
+}

@@ -1,0 +1,7 @@
+namespace TestExchange.Controls.Buttons
+{
+   class CompoundingButton : AbstractButton
+   {
+      public CompoundingButton ( ) { Content = "Semi-annual Compounding"; }
+   }
+}

@@ -1,0 +1,7 @@
+namespace TestExchange.Controls.Buttons
+{
+   class SimpleButton : AbstractButton
+   {
+      public SimpleButton ( ) { Content = "Simple Interest"; }
+   }
+}
