@@ -10,6 +10,6 @@ namespace DataExchange.Injection
 		/// The file path comes from T's full name with dots as folders, relative to the current
 		/// directory.
 		/// </summary>
-		protected XElement XmlConfig = XDocument.Load(typeof(T).FullName.Replace(".", "\\") + ".xml").Root;
+		protected XElement XmlConfig = XDocument.Load(typeof(T).FullName.Replace('.', System.IO.Path.DirectorySeparatorChar) + ".xml").Root;
 	}
 }
