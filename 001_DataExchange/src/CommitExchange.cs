@@ -14,7 +14,7 @@ namespace DataExchange
 			exchange.ExchangeSource = source;
 			exchange.ExchangeResult = result;
 
-			ExchangeMechanism<T> exchangeMenchanism = new ExchangeMechanism<T>(exchange);
+			new ExchangeMechanism<T>(exchange);
 		}
 	}
 }

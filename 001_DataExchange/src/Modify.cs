@@ -9,7 +9,7 @@ namespace DataExchange
 		{
 			// Constructing Activate<T> does all the work: it loads the configured type and
 			// instantiates it with the data.
-			Activate<T> ft = new Activate<T>(data);
+			new Activate<T>(data);
 		}
 	}
 }

@@ -14,8 +14,8 @@ namespace TestExchange.Logic.ControlSetup
       {
          var grid = new Grid ( );
 
-         var addChildControls = new AddChildControls ( dockPanel , grid );
-         var addGrid = new AddGridToMainControl ( dockPanel , grid );
+         new AddChildControls ( dockPanel , grid );
+         new AddGridToMainControl ( dockPanel , grid );
       }
    }
 
