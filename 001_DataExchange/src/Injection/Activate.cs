@@ -4,12 +4,12 @@ namespace DataExchange.Injection
 {
 	class Activate<T>
 	{
-		public Activate(T c)
+		public Activate(T data)
 		{
 			Type t = new TypeOf<T>().Type;
 			// The configured type needs a public constructor taking one T, or CreateInstance
 			// throws.
-			Activator.CreateInstance(t, new object[] { c });
+			Activator.CreateInstance(t, new object[] { data });
 		}
 	}
 }
