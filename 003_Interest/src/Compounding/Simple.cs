@@ -16,10 +16,10 @@ namespace Interest.Compounding
         public void GetInterest(CompoundedRate rate)
         {
             // Zero Compounding divides by zero, giving infinity or NaN in doubles.
-            var root = 1 + rate.Rate / 100d / rate.Compounding;
-            root = System.Math.Pow(root, rate.Compounding * rate.Time);
+            var factor = 1 + rate.Rate / 100d / rate.Compounding;
+            factor = System.Math.Pow(factor, rate.Compounding * rate.Time);
             // Payment is the full grown amount, principal included, not interest alone.
-            rate.Payment = rate.Investment * root;
+            rate.Payment = rate.Investment * factor;
         }
     }
 }
